@@ -5,6 +5,8 @@ using UnityEngine;
 [Serializable]
 public partial class MouseDrag : MonoBehaviour
 {
+	public float speed = 10;
+
 	public MouseDrag()
 	{
 	}
