@@ -20,7 +20,7 @@ while ((line = Console.ReadLine()) != null)
     Input.keyUp = f[4] != 0 ? KeyCode.B : null;
     slider.slider.value = f[5];
     foreach (var script in scripts) script.SendMessage("Update");
-    var times = new[] { slider.ga1, slider.ga2, slider.ga3, slider.ga4, slider.ga6 }.Select(g => g.GetComponent<Animator>().normalizedTime);
+    var times = Scene.Animators(slider).Select(a => a.normalizedTime);
     Camera cam = Camera.main;
     Console.WriteLine($"{drag.transform.position.x} {drag.transform.position.y} {cam.fieldOfView} {cam.orthographicSize} {cam.orthographic} {string.Join(" ", times)} {slider.ga5.activeSelf}");
 }
@@ -34,4 +34,8 @@ public static class Scene
         for (int i = 0; i < 6; i++) { ga[i] = new GameObject(); ga[i].AddComponent<Animator>(); }
         return new move_obj_slider4 { ga1 = ga[0], ga2 = ga[1], ga3 = ga[2], ga4 = ga[3], ga5 = ga[4], ga6 = ga[5], slider = new Slider() };
     }
+
+    // The five animators the slider drives: ga5 only shows and hides.
+    public static Animator[] Animators(move_obj_slider4 script) =>
+        new[] { script.ga1, script.ga2, script.ga3, script.ga4, script.ga6 }.Select(g => g.GetComponent<Animator>()).ToArray();
 }

@@ -57,7 +57,7 @@ public class ScriptTests
     {
         var script = Scene.SliderScript();
         script.SendMessage("Start");
-        var anims = new[] { script.ga1, script.ga2, script.ga3, script.ga4, script.ga6 }.Select(g => g.GetComponent<Animator>());
+        var anims = Scene.Animators(script);
         Assert.All(anims, a => Assert.Equal(1, a.normalizedTime));
         script.slider.value = 12;
         script.SendMessage("Update");
